@@ -140,6 +140,17 @@ namespace WebServiceClient.FoxWcfService {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="FoxWcfService.IFoxWcfService")]
+    public interface IFoxWcfService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IFoxWcfService/FoxServerStatus", ReplyAction="http://tempuri.org/IFoxWcfService/FoxServerStatusResponse")]
+        string FoxServerStatus();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IFoxWcfService/GetCustomer", ReplyAction="http://tempuri.org/IFoxWcfService/GetCustomerResponse")]
+        cCustomer GetCustomer();
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class FoxWcfServiceClient : System.ServiceModel.ClientBase<IFoxWcfService>, IFoxWcfService {
         

@@ -1,4 +1,4 @@
-namespace AmazonWebServiceClient.Properties {
+namespace WebServiceClient.Properties {
     
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0")]
@@ -50,9 +50,19 @@ namespace AmazonWebServiceClient.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         [global::System.Configuration.DefaultSettingValueAttribute("http://www.store.example/store/service/webstoreconsumerservice.asmx")]
-        public string AmazonWebServiceClient_WebStoreService_WebStoreService {
+        public string WebServiceClient_WebStoreService_WebStoreService {
             get {
-                return ((string)(this["AmazonWebServiceClient_WebStoreService_WebStoreService"]));
+                return ((string)(this["WebServiceClient_WebStoreService_WebStoreService"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/foxwebservice/FoxWebService.asmx")]
+        public string WebServiceClient_FoxWebService_FoxWebService {
+            get {
+                return ((string)(this["WebServiceClient_FoxWebService_FoxWebService"]));
             }
         }
     }
