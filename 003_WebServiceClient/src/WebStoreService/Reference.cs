@@ -753,7 +753,8 @@ namespace WebServiceClient.WebStoreService {
                 return ((bool)(this.results[0]));
             }
         }
-    }    
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
