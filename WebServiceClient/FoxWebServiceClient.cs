@@ -74,11 +74,8 @@ namespace WebServiceClient
         public DateTime GetServerTime()
         {
 
-            DateTime loResult;
             // Unlike the other calls, exceptions here reach the COM caller.
-            loResult = this.Proxy.GetServerTime();
-
-            return loResult;
+            return this.Proxy.GetServerTime();
         }
 
         /// <summary>
@@ -92,7 +89,7 @@ namespace WebServiceClient
             try
             {
                 // On failure this returns null.
-                loResult = (FoxWebService.cCustomer)this.Proxy.GetCustomer();
+                loResult = this.Proxy.GetCustomer();
             }
             catch (Exception ex)
             {
